@@ -26,8 +26,7 @@ public class UiController : MonoBehaviour
     }
     void Update()
     {
-        // Runs to 47, so entry 48 never has its button or lock switched here.
-        for (int i = 0; i < 48; i++)
+        for (int i = 0; i < 49; i++)
         {
             if (isLocked[i] == false)
             {

@@ -1,0 +1,5 @@
+using UnityEngine;
+public class SlidController : MonoBehaviour
+{
+    public static int numOfCarSelection;
+}
